@@ -1,0 +1,11 @@
+using UnityEngine;
+ 
+public class ambulans : MonoBehaviour {
+ 
+	void Start () {
+		 
+	}
+	 
+	void Update () {
+	}
+}

@@ -1,0 +1,12 @@
+using UnityEngine;
+ 
+public class araba2 : MonoBehaviour {
+ 
+	void Start () {
+ 
+	}
+	 
+	void Update () {
+ 
+	}
+}

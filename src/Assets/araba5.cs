@@ -1,0 +1,12 @@
+using UnityEngine;
+ 
+public class araba5 : MonoBehaviour {
+ 
+	void Start () {
+ 
+	}
+	 
+	void Update () {
+ 
+	}
+}

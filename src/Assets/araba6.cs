@@ -1,0 +1,12 @@
+using UnityEngine;
+ 
+public class araba6 : MonoBehaviour {
+ 
+	void Start () {
+ 
+	}
+	 
+	void Update () {
+ 
+	}
+}
