@@ -345,6 +345,48 @@ public class OyunDurum : MonoBehaviour {
 			a1000.active=false;
 			a10000.active=false;
 		}
+		if(menubuton.jantsayac==7){
+			a1.active=false;
+			a11.active=false;
+			a111.active=false;
+			a1111.active=false;
+			a2.active=false;
+			a22.active=false;
+			a222.active=false;
+			a2222.active=false;
+			a3.active=false;
+			a33.active=false;
+			a333.active=false;
+			a3333.active=false;
+			a4.active=false;
+			a44.active=false;
+			a444.active=false;
+			a4444.active=false;
+			a5.active=false;
+			a55.active=false;
+			a555.active=false;
+			a5555.active=false;
+			a6.active=false;
+			a66.active=false;
+			a666.active=false;
+			a6666.active=false;
+			a7.active=false;
+			a77.active=false;
+			a777.active=false;
+			a7777.active=false;
+			a8.active=true;
+			a88.active=true;
+			a888.active=true;
+			a8888.active=true;
+			a9.active=false;
+			a99.active=false;
+			a999.active=false;
+			a9999.active=false;
+			a10.active=false;
+			a100.active=false;
+			a1000.active=false;
+			a10000.active=false;
+		}
 		if(menubuton.jantsayac==8){
 			a1.active=false;
 			a11.active=false;
