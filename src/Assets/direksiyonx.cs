@@ -128,9 +128,9 @@ public	float direksiyonDuzelmeHizi = 200f;
 				
 			{
 					//Geriye dönüş hızı zaman*hız
-				float yonelmekicinSorturlacakAci = direksiyonDuzelmeHizi * Time.deltaTime;
+				float duzelmeAcisi = direksiyonDuzelmeHizi * Time.deltaTime;
 				
-				if (Mathf.Abs(yonelmekicinSorturlacakAci) > Mathf.Abs(direksiyonEgim))
+				if (Mathf.Abs(duzelmeAcisi) > Mathf.Abs(direksiyonEgim))
 				{
 //Eğerki dönüş doneli ,dönüş hızına eşit yada az ise donelin kadar geri dön.
 								//İstenilen dereceye eşit veya altındaysa derece kadar dön.
@@ -139,11 +139,11 @@ public	float direksiyonDuzelmeHizi = 200f;
 				else if (direksiyonEgim > 0f)
 				{
 //Sağa dönüş donelimiz geri dönüş hızından fazla ise sadece geri dönüş hızı kadar geri dön.
-							direksiyonEgim -= yonelmekicinSorturlacakAci;
+							direksiyonEgim -= duzelmeAcisi;
 				}
 				else
 				{
-						direksiyonEgim += yonelmekicinSorturlacakAci;
+						direksiyonEgim += duzelmeAcisi;
 				}
 			}
 		}
