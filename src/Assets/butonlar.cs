@@ -70,7 +70,7 @@ public class butonlar : MonoBehaviour {
  
 	public Camera kam;
 	public static int yon=0; //direksiyon sol:1 don:0 sag:2
-	private int k=0;
+	private int kamerasayac=0;
 	private int sileceksyc=0;
 	public static int durum=1;
 	private int yagmursayac=0;
@@ -78,8 +78,8 @@ public class butonlar : MonoBehaviour {
  
   	public void kamera(){
  
-		   k++;
-		if(k==1){
+		   kamerasayac++;
+		if(kamerasayac==1){
 			if(menubuton.sayac==0){
 				k1.active= true; // kabin
 				kam.enabled=false;
@@ -98,17 +98,17 @@ public class butonlar : MonoBehaviour {
 			}
 		}
  
-	   if(k==2){
+	   if(kamerasayac==2){
 		   kam.enabled=true;
 		   k1.active=false;
 		   k2.active=false;
 		   k3.active=false;
 		   k4.active=false;
-		   k=0;
+		   kamerasayac=0;
 		}
  
-	   if(k>2){
-		   k=0;
+	   if(kamerasayac>2){
+		   kamerasayac=0;
 		}
 	}
  
@@ -331,7 +331,7 @@ public class butonlar : MonoBehaviour {
 		silecekanimsag.enabled=false;
 		silecekanimsol.enabled=false;
  
-		k=0;
+		kamerasayac=0;
 		kam.enabled=true;
 		k1.active=false;
 		k2.active=false;
